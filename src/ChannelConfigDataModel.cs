@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using CalteZa.FlashProgrammingLab.Generic;
-using CalteZa.DeviceCodegen.UI;
 
 namespace CalteZa.Gde
 {

@@ -4,7 +4,6 @@ namespace CalteZa.Gde
 	using System.Drawing;
 	using System.Windows.Forms;
 	using Common;
-	using IPropertyAccess;
 	using System.Reflection;
 	using Syncfusion.Windows.Forms.Tools;
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using BiQuad;
 using System.Windows.Forms;
-using Common;
 
 namespace CalteZa.Gde
 {

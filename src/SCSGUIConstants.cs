@@ -2,10 +2,8 @@ using System;
 using System.IO;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CalteZa.Gde.DapFixedPoint;
 using CalteZa.Common;
 using CalteZa.PPTVS.Interfaces.FT2232I2C;
-using CalteZa.Gde.PPSI2CInterface;
 namespace CalteZa.Gde
 {
     public class SCSGUIConstants

@@ -255,7 +255,7 @@ namespace CalteZa.Gde
                     waitDialog.ProgressStep(8);
                     System.IO.StreamReader fin1 = System.IO.File.OpenText(writeInitFile);
                     string devAddress = ChangeDeviceAddressForm.getCurrentAddress();
-                    I2CCommandFile i2cComm = new I2CCommandFile(fin1, devAddress);
+                    I2CCommandFileExecutor i2cComm = new I2CCommandFileExecutor(fin1);
                     i2cComm.Execute();
                     fin1.Close();
                     CalteZa.Common.I2C.IsI2CLogging = toolsFrame.I2cLoggingcheckBox.Checked;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using CalteZa.FlashProgrammingLab.Generic;
-using CalteZa.DeviceCodegen.UI;
 using CalteZa.Common;
 
 namespace CalteZa.Gde

@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CalteZa.PurePath.Utility.I2C;
-using CalteZa.Audio.BiQuad;
-using CalteZa.Audio.PPC3Peripheral;
 
 namespace CalteZa.Gde
 {

@@ -9,13 +9,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using DotNetUtils;
 
 using CalteZa.Common;
 using CalteZa.Common.GUISupport;
-using CalteZa.Controls;
-using CalteZa.DDC.Comm;
-using CalteZa.Audio.HostSampleGUI;
 using CalteZa.Gde;
 
 #endregion

@@ -13,8 +13,6 @@ using System.Windows.Forms;
 #if MonoBuild
 using System.Windows.Forms;
 #endif
-using CalteZa.DeviceConfigurationTools.GuiElements;
-using DecimalFixPt;
 using CalteZa.Gde;
 namespace CalteZa.Gde
 {

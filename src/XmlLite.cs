@@ -33,7 +33,19 @@ namespace CalteZa.Gde
             /// End the element after the outer-most ancestor element. <para/>
             /// Specify this argument to override the default element scoping.
             /// </summary>
-            EndDescendant           
+            EndDescendant,
+            /// <summary>
+            /// Start the element after a new-line-character, as NewLine does.
+            /// </summary>
+            Open,
+            /// <summary>
+            /// Start the element as the first child of the current element, as StartDescendant does.
+            /// </summary>
+            Child,
+            /// <summary>
+            /// Start the element inside the element just opened, at that element's depth, as Sibling does.
+            /// </summary>
+            Descendant
         }
 
         #region Ivars
@@ -203,7 +215,7 @@ namespace CalteZa.Gde
         /// Read the specified type of the element value from the XML stream. 
         /// </summary>
         /// <param name="elementName">Name of the element.</param>
-        public object ReadValidatedElementValue<T>(string elementName)
+        public T ReadValidatedElementValue<T>(string elementName)
         {
             // Same forward search as FindElement; a missing element ends the stream for this
             // reader before the exception is raised.
@@ -211,7 +223,7 @@ namespace CalteZa.Gde
                 throw new XmlException("[" + elementName + "] element not found.");            
             
             // Any exception from parsing, whatever its type, is rethrown as an XmlException naming
-            // the element. The parsed value is returned boxed, so callers cast it to T.
+            // the element. The parsed value is returned as T.
             try { return Util.Parse<T>(reader.ReadElementString()); }
             catch (Exception) { throw new XmlException("[" + elementName + "] element has invalid value."); }
         }
@@ -233,7 +245,7 @@ namespace CalteZa.Gde
         /// Read the specified attribute from the XML stream.
         /// </summary>
         /// <param name="attributeName">Name of the attribute.</param>
-        public object GetValidatedAttribute<T>(string attributeName)
+        public T GetValidatedAttribute<T>(string attributeName)
         {            
             // The reader is asked directly, without the HasAttributes check used by GetAttribute;
             // a missing attribute gives null, which becomes the exception below.
@@ -249,7 +261,7 @@ namespace CalteZa.Gde
         /// Gets specified attribute value from the XML stream. 
         /// </summary>
         /// <param name="attributeOrdinal">The zero-based index of the attribute.</param>
-        public object GetValidatedAttribute<T>(int attributeOrdinal)
+        public T GetValidatedAttribute<T>(int attributeOrdinal)
         {
             // An ordinal outside 0 to AttributeCount - 1 makes the reader throw before the null
             // check is reached.
@@ -297,7 +309,7 @@ namespace CalteZa.Gde
         /// </summary>
         /// <param name="elementName">Name of the element.</param>
         /// <param name="attributeName">Name of the attribute.</param>
-        public object ReadValidatedAttribute<T>(string elementName, string attributeName)
+        public T ReadValidatedAttribute<T>(string elementName, string attributeName)
         {
             if (!FindElement(elementName))
                 throw new XmlException("[" + elementName + "] element not found.");
@@ -332,7 +344,7 @@ namespace CalteZa.Gde
         /// </summary>
         /// <param name="elementName">Name of the element.</param>
         /// <param name="attributeOrdinal">The zero-based index of the attribute.</param>
-        public object ReadValidatedAttribute<T>(string elementName, int attributeOrdinal)
+        public T ReadValidatedAttribute<T>(string elementName, int attributeOrdinal)
         {
             if (!FindElement(elementName))
                 throw new XmlException("[" + elementName + "] element not found.");
@@ -676,14 +688,17 @@ namespace CalteZa.Gde
             switch (scope)
             {
                 case ElementScope.Sibling:
+                case ElementScope.Descendant:
                     NewSibling();
                     break;
                 // This case writes the new line directly rather than calling NewLine, with the
                 // same result.
                 case ElementScope.NewLine:
+                case ElementScope.Open:
                     writer.WriteWhitespace(Environment.NewLine);
                     break;
                 case ElementScope.StartDescendant:
+                case ElementScope.Child:
                     StartDescendant();
                     break;
                 case ElementScope.EndDescendant:
