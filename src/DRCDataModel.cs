@@ -444,8 +444,8 @@ namespace CalteZa.Gde
         }
         /// <summary>
         /// Writes 0x80 into byte 1 of each 8-byte bypass register, with every other byte zero. DRC2
-        /// covers index 7 only; any other name covers indices 0–6. This compares against
-        /// SCSGUIConstants.DRC2, not the rate-suffixed name used in processControlRegisters.
+        /// covers index 7 only; any other name covers indices 0–6. The name is compared before its
+        /// "|rate" suffix.
         /// </summary>
         private void writeByPassDisable()
         {
@@ -453,7 +453,7 @@ namespace CalteZa.Gde
             writeBytes[1] = (byte)0x80;
             int startIndex = 0;
             int endIndex = 7;
-            if (componentName.Equals(SCSGUIConstants.DRC2))
+            if (componentName.Split('|')[0].Equals(SCSGUIConstants.DRC2))
             {
                 startIndex = 7;
                 endIndex = 8;
@@ -479,7 +479,7 @@ namespace CalteZa.Gde
             byte[] writeBytes = new byte[8];
             int startIndex = 0;
             int endIndex = 7;
-            if (componentName.Equals(SCSGUIConstants.DRC2))
+            if (componentName.Split('|')[0].Equals(SCSGUIConstants.DRC2))
             {
                 startIndex = 7;
                 endIndex = 8;

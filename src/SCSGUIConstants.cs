@@ -2827,14 +2827,14 @@ namespace CalteZa.Gde
                     xbarMix8x8DataModel.inputMixerPropNameValuePair.Add(key, "0.0");
                 }
             }
-            xbarMix8x8DataModel.inputMixerPropNameValuePair[X11] = "0.0";
-            xbarMix8x8DataModel.inputMixerPropNameValuePair[X22] = "0.0";
-            xbarMix8x8DataModel.inputMixerPropNameValuePair[X33] = "0.0";
-            xbarMix8x8DataModel.inputMixerPropNameValuePair[X44] = "0.0";
-            xbarMix8x8DataModel.inputMixerPropNameValuePair[X55] = "0.0";
-            xbarMix8x8DataModel.inputMixerPropNameValuePair[X66] = "0.0";
-            xbarMix8x8DataModel.inputMixerPropNameValuePair[X77] = "0.0";
-            xbarMix8x8DataModel.inputMixerPropNameValuePair[X88] = "0.0";
+            xbarMix8x8DataModel.inputMixerPropNameValuePair[X11] = "1";
+            xbarMix8x8DataModel.inputMixerPropNameValuePair[X22] = "1";
+            xbarMix8x8DataModel.inputMixerPropNameValuePair[X33] = "1";
+            xbarMix8x8DataModel.inputMixerPropNameValuePair[X44] = "1";
+            xbarMix8x8DataModel.inputMixerPropNameValuePair[X55] = "1";
+            xbarMix8x8DataModel.inputMixerPropNameValuePair[X66] = "1";
+            xbarMix8x8DataModel.inputMixerPropNameValuePair[X77] = "1";
+            xbarMix8x8DataModel.inputMixerPropNameValuePair[X88] = "1";
             dataModelList.Add(XbarInputMixer, xbarMix8x8DataModel);
 
         }

@@ -161,14 +161,12 @@ namespace CalteZa.Gde
         }
 
         /// <summary>
-        /// The gain setting is in dB and is converted to a linear value with 10^(dB/20) before
-        /// fixed-point encoding. For example, -6 dB gives about 0.501 and 0 dB gives 1.0.
-        /// double.Parse and ToString use the current culture.
+        /// The gain setting is the linear gain that the window edits, encoded in fixed point as
+        /// the window's hex box shows it. double.Parse and ToString use the current culture.
         /// </summary>
         private uint retrieveGain(string propName)
         {
             double gainVal = double.Parse(outputMixerPropNameValuePair[propName]);
-            gainVal = Math.Pow(10, gainVal / 20);
             uint gainValue = new  Common.DapShortFixed( gainVal.ToString()).ToUInt();
 
             return gainValue;
