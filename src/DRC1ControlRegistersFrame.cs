@@ -615,7 +615,7 @@ namespace CalteZa.Gde
 
         private void initializeComponenstValues()
         {
-            DRCDataModel drcModel = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC1);
+            DRCDataModel drcModel = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC1 + "|" + SCSGUIConstants.CurrentRate);
             // Without a model the form keeps its designer defaults: box unchecked, channels
             // enabled, no mode selected, gains empty.
             if (drcModel == null)
@@ -794,7 +794,7 @@ namespace CalteZa.Gde
 
         private void processDrcGainChange(String senderName, String value)
         {
-            DRCDataModel drcModel = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC1);
+            DRCDataModel drcModel = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC1 + "|" + SCSGUIConstants.CurrentRate);
             if (drcModel == null)
                 return;
             // changedProperty is set after the value and before the notification, so it names the
@@ -806,7 +806,7 @@ namespace CalteZa.Gde
 
         private void processDrcControlCheckBoxChange(String senderName, bool value)
         {
-            DRCDataModel drcModel = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC1);
+            DRCDataModel drcModel = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC1 + "|" + SCSGUIConstants.CurrentRate);
             if (drcModel == null)
                 return;
             // Unlike gain and mode changes, this never adds a key; a Tag missing from the table is
@@ -893,7 +893,7 @@ namespace CalteZa.Gde
         {
             ComboBox comboBox = (ComboBox)sender;
             String senderName = (String)comboBox.Tag;
-            DRCDataModel drcModel = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC1);
+            DRCDataModel drcModel = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC1 + "|" + SCSGUIConstants.CurrentRate);
             if (drcModel == null)
                 return;
             // The index is stored as text, so the two "NoDRC" entries are saved as "0" and "3",

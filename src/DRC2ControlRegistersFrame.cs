@@ -183,7 +183,7 @@ namespace CalteZa.Gde
 
         private void initializeComponenstValues()
         {
-            DRCDataModel drcDataModelinstance = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC2);
+            DRCDataModel drcDataModelinstance = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC2 + "|" + SCSGUIConstants.CurrentRate);
             // Without a DRC2 model the form keeps designer defaults, and every handler below
             // returns without storing anything.
             if (drcDataModelinstance == null)
@@ -289,7 +289,7 @@ namespace CalteZa.Gde
         }
         private void processDrcGainChange(string senderName, string value)
         {
-            DRCDataModel drcDataModelinstance = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC2);
+            DRCDataModel drcDataModelinstance = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC2 + "|" + SCSGUIConstants.CurrentRate);
             if (drcDataModelinstance == null)
             {
                 return;
@@ -303,7 +303,7 @@ namespace CalteZa.Gde
 
         private void processDrcControlCheckBoxChange(string senderName, bool value)
         {
-            DRCDataModel drcDataModelinstance = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC2);
+            DRCDataModel drcDataModelinstance = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC2 + "|" + SCSGUIConstants.CurrentRate);
             if (drcDataModelinstance == null)
             {
                 return ;
@@ -383,7 +383,7 @@ namespace CalteZa.Gde
         {
             ComboBox chCtrlComboBox = (ComboBox)sender;
             string senderName = (string)chCtrlComboBox.Tag;
-            DRCDataModel drcDataModelinstance = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC2);
+            DRCDataModel drcDataModelinstance = SCSGUIConstants.getDrcDataModel(SCSGUIConstants.DRC2 + "|" + SCSGUIConstants.CurrentRate);
             if (drcDataModelinstance == null)
             {
                 return;
