@@ -94,5 +94,20 @@ namespace Gde.Tests
             Field<ComboBox>(range, "cmbPSVCRange").SelectedItem = SCSGUIConstants.PSVCRange18dB;
             Assert.Equal("00-00-00-01", Device(0xDF, 4));
         }
+    
+        [Fact]
+        public void BankSwitchingReachesTheBankControlRegisterOnConnect()
+        {
+            SCSMainFrame main = new SCSMainFrame();
+            frmBankSet form = Module<frmBankSet>(SCSGUIConstants.Module.BankSwitching);
+            Field<ComboBox>(form, "cmbBankSelect").SelectedIndex = 2;
+            Raise(form, "btnSubmit_Click");
+            Field<CheckBox>(main, "basicWriteCheckBox").Checked = false;
+            Raise(main, "connectButton_Click");
+            Raise(main, "connectButton_Click");
+            Field<CheckBox>(main, "basicWriteCheckBox").Checked = true;
+            Assert.Equal(SCSGUIConstants.ManualBank2, SCSGUIConstants.bankSet.bankSelected);
+            Assert.Equal("00-01-00-0C", Device(0x40, 4));
+        }
     }
 }
