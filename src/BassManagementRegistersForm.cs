@@ -78,8 +78,8 @@ namespace CalteZa.Gde
 
         /// <summary>
         /// Reads the attributes that SaveConfiguration writes, with the same
-        /// element/attribute-to-box pairing. Only the decimal text boxes are set; the hex boxes and
-        /// data model are not touched here.
+        /// element/attribute-to-box pairing, and stores each decimal value in the data model as an
+        /// edit of its box would; the hex boxes are not touched here.
         /// </summary>
         public override void LoadConfiguration(XmlLite config)
         {
@@ -105,6 +105,8 @@ namespace CalteZa.Gde
             coeff2textBox.Text = config.GetValidatedAttribute<string>(SCSGUIConstants.BassManagementRegistersConstants.channel2_Direct);
             coeff7textBox.Text = config.GetValidatedAttribute<string>(SCSGUIConstants.BassManagementRegistersConstants.channel8_Direct);
             coeff8textBox.Text = config.GetValidatedAttribute<string>(SCSGUIConstants.BassManagementRegistersConstants.channel8_PostBQ);
+            foreach (TextBox coefficient in new TextBox[] { coeff1textBox, coeff2textBox, coeff3textBox, coeff4textBox, coeff5textBox, coeff6textBox, coeff7textBox, coeff8textBox })
+                processChangedProperty((string)coefficient.Tag, coefficient.Text);
 
             isConfigLoaded = true;
         }

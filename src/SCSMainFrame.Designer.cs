@@ -88,7 +88,7 @@ namespace CalteZa.Gde
         private Label arrow1label;
         private Button toolsbutton;
         private Label versionlabel;
-        private GroupBox grpI2CReadWrite;
+        internal GroupBox grpI2CReadWrite;
         private Button btnWrite;
         private Button btnRead;
         private TextBox txtI2CLength;

@@ -303,6 +303,12 @@ namespace CalteZa.Gde
             config.FindElementStrict(SCSGUIConstants.OutputMixerConstants.PWMCh2);
             this.PWM8X3comboBox.SelectedItem = (string)config.GetValidatedAttribute<string>(SCSGUIConstants.OutputMixerConstants.channel);
             this.PWM8X3GaintextBox.Text = (string)config.GetValidatedAttribute<string>(SCSGUIConstants.OutputMixerConstants.gain);
+            // The gain boxes are committed on losing focus, so the loaded gains go to the model here.
+            foreach (TextBox gain in new TextBox[] { PWM1X1GaintextBox, PWM1X2GaintextBox, PWM2X1GaintextBox, PWM2X2GaintextBox,
+                PWM3X1GaintextBox, PWM3X2GaintextBox, PWM4X1GaintextBox, PWM4X2GaintextBox, PWM5X1GaintextBox, PWM5X2GaintextBox,
+                PWM6X1GaintextBox, PWM6X2GaintextBox, PWM7X1GaintextBox, PWM7X2GaintextBox, PWM7X3GaintextBox,
+                PWM8X1GaintextBox, PWM8X2GaintextBox, PWM8X3GaintextBox })
+                processChangedProperty((string)gain.Tag, gain.Text);
             this.isConfigLoaded = true;
 
         }

@@ -161,6 +161,8 @@ namespace CalteZa.Gde
             ck96B3.Checked = (bool)config.GetValidatedAttribute<bool>(SCSGUIConstants.BankSwitchingConstants.rate96);
             ck176B3.Checked = (bool)config.GetValidatedAttribute<bool>(SCSGUIConstants.BankSwitchingConstants.rate176);
             ck192B3.Checked = (bool)config.GetValidatedAttribute<bool>(SCSGUIConstants.BankSwitchingConstants.rate192);
+            // The loaded banks take effect as a Submit would make them.
+            saveRateToProperties();
             this.isConfigLoaded = true;
         }
 

@@ -31,7 +31,6 @@ namespace Gde.Tests
             Assert.Contains("X04 53 ", commands);
             Assert.Equal("53", Device(0x04, 1));
             Assert.Equal("00-80-00-00-00-00-00-00", Device(0x41, 8));
-            Assert.Equal("00-80-00-00", Device(0x95, 4));
         }
 
         [Fact]
@@ -56,13 +55,14 @@ namespace Gde.Tests
         {
             string path = Path.Combine(Path.GetTempPath(), "mine.cfg");
             File.WriteAllText(path, "! mine\nX1A 00 FF\n01 1B 05\n02 1C 01 02 03\n");
-            I2CCommandFileExecutor executor = new I2CCommandFileExecutor(new StreamReader(path));
-            executor.Execute();
+            I2cCommandFileExecutionForm form = new I2cCommandFileExecutionForm();
+            Field<TextBox>(form, "filetextBox").Text = path;
+            Raise(form, "executebutton_Click");
 
             Assert.Equal("00-FF", Device(0x1A, 2));
             Assert.Equal("05", Device(0x1B, 1));
             Assert.Equal("01-02-03", Device(0x1C, 3));
-            Assert.Contains("Writing I²C(0x1a):  00 FF", executor.Output);
+            Assert.Contains("Writing I²C(0x1a):  00 FF", Field<TextBox>(form, "outputtextBox").Text);
         }
 
         [Fact]

@@ -125,5 +125,13 @@ namespace Gde.Tests
             SetFilter(new LoudnessFilterForm(1) { ComponentName = SCSGUIConstants.Loudness }, "LowShelf", 100, 6, 0.71m);
             Assert.StartsWith("00-80-69", Device(0x95, 20));
         }
+    
+        [Fact]
+        public void EnergyManagerLowThresholdWritesItsRegister()
+        {
+            EnergyManagerLowThresholdForm form = new EnergyManagerLowThresholdForm();
+            Field<NumericUpDown>(form, "satellitenumericUpDown").Value = -20.5m;
+            Assert.Equal("00-0C-15-80", Device(0xBC, 4));
+        }
     }
 }
