@@ -1,16 +1,14 @@
-using System;
-using System.Windows.Forms;
-
 namespace CalteZa.Gde
 {
     /// <summary>
-    /// Says which register each bass management coefficient goes to and which mix it feeds.
+    /// The help text window, saying which register each bass management coefficient goes to and
+    /// which mix it feeds.
     /// </summary>
-    public partial class BassManagementRegistersHelpFrame : Form
+    public class BassManagementRegistersHelpFrame : ToneFilterSetHelpForm
     {
         public BassManagementRegistersHelpFrame()
         {
-            InitializeComponent();
+            Text = "Bass Management Registers Help";
             helptextBox.Lines = new string[] {
                 "Eight coefficients, each from 0 to 1, one 4-byte register each:",
                 "",
@@ -23,11 +21,6 @@ namespace CalteZa.Gde
                 "  6            0x4E      Channel 7 Post BQ   DAP channel 1/2",
                 "  7            0x4F      Channel 8 Direct    DAP channel 8",
                 "  8            0x50      Channel 8 Post BQ   DAP channel 8" };
-        }
-
-        private void closebutton_Click(object sender, EventArgs e)
-        {
-            Close();
         }
     }
 }

@@ -62,7 +62,7 @@ namespace CalteZa.Gde
 
         #endregion
 
-        private System.Windows.Forms.TextBox helptextBox;
+        protected System.Windows.Forms.TextBox helptextBox;
         private System.Windows.Forms.Button closebutton;
     }
 }

@@ -83,6 +83,7 @@ namespace Gde.Tests
             editor.Close();
             frmBankSet banks = Module<frmBankSet>(SCSGUIConstants.Module.BankSwitching);
             Field<ComboBox>(banks, "cmbBankSelect").SelectedIndex = 3;
+            Field<ComboBox>(banks, "cmbB3").SelectedItem = "192khz";
             Raise(banks, "btnSubmit_Click");
             Field<NumericUpDown>(Module<ToneForm>(SCSGUIConstants.Module.Tone), "tone3TrebeltextBox").Value = -5;
             BassManagementRegistersForm bass = Module<BassManagementRegistersForm>(SCSGUIConstants.Module.BassManagementRegisters);

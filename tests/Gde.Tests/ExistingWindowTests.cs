@@ -101,6 +101,8 @@ namespace Gde.Tests
             SCSMainFrame main = new SCSMainFrame();
             frmBankSet form = Module<frmBankSet>(SCSGUIConstants.Module.BankSwitching);
             Field<ComboBox>(form, "cmbBankSelect").SelectedIndex = 2;
+            Field<ComboBox>(form, "cmbB2").SelectedItem = "96khz";
+            Field<CheckBox>(form, "ck88B2").Checked = true;
             Raise(form, "btnSubmit_Click");
             Field<CheckBox>(main, "basicWriteCheckBox").Checked = false;
             Raise(main, "connectButton_Click");
