@@ -1,6 +1,7 @@
-using System.IO;
-using Xunit;
+using System.Windows.Forms;
 using CalteZa.Gde;
+using Xunit;
+using static Gde.Tests.TestSupport;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -9,12 +10,13 @@ namespace Gde.Tests
     public class StartTests
     {
         [Fact]
-        public void MainWindowReadsTheRegisterTableAndShowsTheVersion()
+        public void MainWindowReadsTheRegisterTableAndShowsVersionAndAddress()
         {
             SCSMainFrame main = new SCSMainFrame();
             Assert.Equal(20, main.i2cAddressTable[0x51]);
             Assert.Equal(32, main.i2cAddressTable[0x41]);
-            Assert.Contains("Version 1.0", File.ReadAllText("Data/version.txt"));
+            Assert.Equal("TAS5538 Version 1.0", Field<Label>(main, "versionlabel").Text);
+            Assert.Equal("To Device Address: 36", main.deviceAddresslabel.Text);
         }
     }
 }
