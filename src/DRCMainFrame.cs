@@ -125,8 +125,8 @@ namespace CalteZa.Gde
             {
                 string coefficient = key == SCSGUIConstants.Energy ? SCSGUIConstants.ae : key == SCSGUIConstants.Attack ? SCSGUIConstants.aa : SCSGUIConstants.ad;
                 string complement = key == SCSGUIConstants.Energy ? SCSGUIConstants._1_ae : key == SCSGUIConstants.Attack ? SCSGUIConstants._1_aa : SCSGUIConstants._1_ad;
-                // fs is the rate's number times 1000 ("Rate48" gives 48000), T the time in seconds.
-                double fs = double.Parse(SCSGUIConstants.CurrentRate.Split('e')[1], CultureInfo.InvariantCulture) * 1000;
+                // fs is the current rate's sample frequency, T the time in seconds.
+                double fs = BiQuad.BiquadFilterDesign.SampleRate(SCSGUIConstants.CurrentRate);
                 decimal a = Math.Round((decimal)(1 - 1 / Math.Pow(Math.E, 1 / (fs * value / 1000))), 6, MidpointRounding.AwayFromZero);
                 values[coefficient] = a.ToString(CultureInfo.InvariantCulture);
                 values[complement] = (1 - a).ToString(CultureInfo.InvariantCulture);
