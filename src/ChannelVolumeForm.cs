@@ -822,7 +822,7 @@ namespace CalteZa.Gde
             // the lower position.
             MasterVolumeTrackBar.Value = (int)((MasterVolumeNumericUpDown.Value - SCSGUIConstants.MasterVolumeSTrackBarMin) / SCSGUIConstants.MasterVolumeSTrackBarStep);
             string componentName = SCSGUIConstants.MasterVolumeName;
-            writeVolume(componentName, MasterVolumeNumericUpDown.Value);
+            writeMasterVolume(componentName, MasterVolumeNumericUpDown.Value);
         }
 
         /// <summary>

@@ -206,9 +206,6 @@ namespace CalteZa.Gde
                     SCSGUIConstants.Channel8ConfigurationWithPSVC,
                     SCSGUIConstants.Channel6ConfigurationWithPSVC});
                
-                // Writes PSVCFilter directly, without OnPropertyChanged; the handler's later call
-                // sees an equal value and returns early.
-                data.propNameValuePair[SCSGUIConstants.PSVCFilter] = "4";
                 btnPSVCRange.Visible = true;
             }
             else // PSVC Disable
@@ -219,7 +216,6 @@ namespace CalteZa.Gde
                     SCSGUIConstants.Channel8ConfigurationWithoutPSVC,
                     SCSGUIConstants.Channel6ConfigurationWithPSVC});
                 
-                data.propNameValuePair[SCSGUIConstants.PSVCFilter] = "0";
                 btnPSVCRange.Visible = false;
             }
             cmbSpeakerLine.SelectedIndex = Convert.ToInt32(double.Parse(data.propNameValuePair[SCSGUIConstants.ChannelSetting]) / 2);

@@ -203,8 +203,8 @@ namespace CalteZa.Gde
         {
         }
         /// <summary>
-        /// Starts from the byte read from 0x25. Ternary sets bit 5 (0x20), while the other path
-        /// clears bit 4 (0xEF). Ramp enabled sets bits 7 and 6. Disabled sets bit 7 and clears bit
+        /// Starts from the byte read from 0x25. Ternary sets bit 5 (0x20), and the other path
+        /// clears it (0xDF). Ramp enabled sets bits 7 and 6. Disabled sets bit 7 and clears bit
         /// 6.
         /// </summary>
         private byte[] writeToReg0x25ForTernary(bool isTernarySelected, bool isRampEnabled)
@@ -220,7 +220,7 @@ namespace CalteZa.Gde
             }
             else
             {
-                writeBytes[0] = (byte)(buffer[0] & 0xEF);
+                writeBytes[0] = (byte)(buffer[0] & 0xDF);
             }
             if (isRampEnabled)
             {

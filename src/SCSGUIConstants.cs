@@ -2498,7 +2498,7 @@ namespace CalteZa.Gde
 
                         //the rate should not be added with the bank number
                         string addressString = System.Convert.ToString(regAdd, 16);
-                        string inactiveRegAddKey = CurrentRate + "|" + addressString.ToUpper();
+                        string inactiveRegAddKey = rate + "|" + addressString.ToUpper();
                         if (inActiveBiquadNameValuePair.ContainsKey(inactiveRegAddKey))
                         {
                             i.active = false;
@@ -2586,10 +2586,10 @@ namespace CalteZa.Gde
         //set up properties that will be common to all biquad dataModels.
         public static void initializePropNameValuePairs(I2CInterface intf)
         {
-            //convert the register from dec to hex ; remove the 0x and add the current rate info
+            //convert the register from dec to hex ; remove the 0x and add the model's own rate info
             string addressString = System.Convert.ToString(intf.I2CAddress, 16);
             //the rate should not be added with the bank number
-            string inactiveRegAddKey = CurrentRate + "|" + addressString.ToUpper();
+            string inactiveRegAddKey = intf.name.Split('|')[1] + "|" + addressString.ToUpper();
             if (inActiveBiquadNameValuePair.ContainsKey(inactiveRegAddKey))
             {
                 intf.propNameValuePair.Add("On", "0");
@@ -3897,7 +3897,7 @@ namespace CalteZa.Gde
             }
             catch (Exception ex)
             {
-                MessageBox.Show(sCSMainFrame, ex.Message + Environment.NewLine + "Loading aborted.", sCSMainFrame.Text + " [Error]", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(sCSMainFrame, ex.Message + Environment.NewLine + "Saving aborted.", sCSMainFrame.Text + " [Error]", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 writeToLogFile(ex.ToString());
             }
             finally

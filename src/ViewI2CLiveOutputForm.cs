@@ -684,12 +684,15 @@ namespace CalteZa.Gde
             try
             {
                 parentForm = parent as SCSMainFrame;
+                // The device address can change after this window is made, and with it the bus object.
+                i2cInstance = SCSGUIConstants.i2c;
 
                 // The grid is filled from the snapshot before subscribing, so later live writes
                 // overwrite the snapshot values rather than the reverse.
                 LoadCfg();
                 ChangeState(true);
                 this.Show();
+                ViewI2CLiveOutputForm_Resize(this, EventArgs.Empty);
             }
             catch (Exception ex)
             {

@@ -24,8 +24,10 @@ namespace Gde.Tests
             CheckBox mute = Field<CheckBox>(form, "MasterMuteCheckBox");
             mute.Checked = true;
             Assert.Equal("00-00-02-45", Device(0xD9, 4));
+            Field<TrackBar>(form, "MasterVolumeTrackBar").Value = (int)((-10 - SCSGUIConstants.MasterVolumeSTrackBarMin) / SCSGUIConstants.MasterVolumeSTrackBarStep);
+            Assert.Equal("00-00-02-45", Device(0xD9, 4));
             mute.Checked = false;
-            Assert.Equal("00-00-00-48", Device(0xD9, 4));
+            Assert.Equal("00-00-00-70", Device(0xD9, 4));
         }
 
         [Fact]
@@ -89,6 +91,11 @@ namespace Gde.Tests
             GeneralControlRegForm form = Module<GeneralControlRegForm>(SCSGUIConstants.Module.GeneralControlRegister);
             Field<ComboBox>(form, "cmbLoudness").SelectedItem = SCSGUIConstants.LoudnessEnabled;
             Assert.Equal(1, Bytes(0xE0, 4)[3] & 1);
+            ComboBox psvc = Field<ComboBox>(form, "cmbPSVC");
+            psvc.SelectedIndex = 1;
+            Assert.Equal(4, Bytes(0xE0, 4)[3] & 4);
+            psvc.SelectedIndex = 0;
+            Assert.Equal(0, Bytes(0xE0, 4)[3] & 4);
 
             PSVCRangeRegister range = new PSVCRangeRegister();
             Field<ComboBox>(range, "cmbPSVCRange").SelectedItem = SCSGUIConstants.PSVCRange18dB;

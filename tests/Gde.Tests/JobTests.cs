@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using CalteZa.Common;
@@ -95,17 +96,39 @@ namespace Gde.Tests
         }
 
         [Fact]
-        public void ViewI2COutputShowsAWriteWhileLogging()
+        public void ViewI2COutputShowsAWriteWhileLoggingAndUpdatesFromTheCurrentAddress()
         {
             ViewI2CLiveOutputForm live = new ViewI2CLiveOutputForm();
             live.ShowEx(main);
             SCSGUIConstants.i2c.Write(0xD1, 4, new byte[] { 0, 0, 0, 0x60 });
             string log = live.I2CLiveOutput.Text;
-            live.ForceClose = true;
+            Assert.InRange(Field<TabControl>(live, "tabControl").Right, 0, live.ClientSize.Width);
+            Assert.InRange(Field<Button>(live, "updateButton").Right, 0, Field<TabPage>(live, "directWriteTabPage").ClientSize.Width);
             live.Close();
-
             Assert.Contains("XD1 00  00  00  60", log);
             Assert.False(I2C.IsI2CLogging);
+
+            string addressFile = SCSGUIConstants.deviceAddressConfigFileName;
+            string savedAddress = File.ReadAllText(addressFile);
+            I2CEx savedI2C = SCSGUIConstants.i2c;
+            string shown;
+            try
+            {
+                File.WriteAllText(addressFile, "3C");
+                SCSGUIConstants.i2c = SCSGUIConstants.CreateI2CInstance();
+                FT2232I2CDevice.Write(0x3C, 0xD1, new byte[] { 1, 2, 3, 4 }, 4);
+                live.ShowEx(main);
+                Raise(live, "updateButton_Click");
+                shown = (string)Field<Dictionary<int, DataGridViewRow>>(live, "addrToRowMap")[0xD1].Cells["CurrentValue"].Value;
+            }
+            finally
+            {
+                File.WriteAllText(addressFile, savedAddress);
+                SCSGUIConstants.i2c = savedI2C;
+                live.ForceClose = true;
+                live.Close();
+            }
+            Assert.Equal("01 02 03 04", shown);
         }
 
         [Fact]

@@ -31,6 +31,10 @@ namespace Gde.Tests
             combos[0].SelectedIndex = 2;
             combos[1].SelectedIndex = 1;
             Assert.Equal("12", Device(0x16, 1));
+            combos[8].SelectedItem = "Ternary";
+            Assert.Equal("A0", Device(0x25, 1));
+            combos[8].SelectedItem = "AD";
+            Assert.Equal("80", Device(0x25, 1));
 
             CheckBox[] shutdown = Field<CheckBox[]>(form, "shutdown");
             shutdown[1].Checked = true;

@@ -41,10 +41,13 @@ namespace Gde.Tests
         public void AtRate192TheInactiveBiquadsAndMixerRowsAreNotWritten()
         {
             new SCSMainFrame();
+            ResetDevice();
+            BiquadDataModel inactive = SCSGUIConstants.getBiquadDataModel("Ch1_BQ|Rate192|Inst6");
+            inactive.OnPropertyChanged();
+            Assert.Equal("00-00-00-00", Device(0x56, 4));
             ComboBox rate = Field<ComboBox>(Module<EVMFrame>(SCSGUIConstants.Module.EVM), "currentRatecomboBox");
             rate.SelectedItem = "192";
             ResetDevice();
-            BiquadDataModel inactive = SCSGUIConstants.getBiquadDataModel("Ch1_BQ|Rate192|Inst6");
             BiquadDataModel active = SCSGUIConstants.getBiquadDataModel("Ch1_BQ|Rate192|Inst5");
             inactive.OnPropertyChanged();
             active.OnPropertyChanged();
