@@ -510,7 +510,7 @@ namespace CalteZa.Gde
                     data[j] = FromHex(convertToString[j]);
                 }
                 //write to device
-                CalteZa.Common.I2C.Status sts = i2cInstance.Write(address, size, data);
+                CalteZa.Common.I2C.Status sts = SCSGUIConstants.i2c.Write(address, size, data);
                 if (sts == CalteZa.Common.I2C.Status.FAILNOTFOUND)
                     throw new Exception("Device was not found or device not connected");
                 if (sts == CalteZa.Common.I2C.Status.FAILDRIVERERROR)
@@ -656,7 +656,7 @@ namespace CalteZa.Gde
                         data = new byte[regSize];
                         // A throwing Read is ignored here, and only FAILNOERR updates the row, so
                         // unreadable registers keep their old value.
-                        returnCode = i2cInstance.Read(regAddress, regSize, ref data);
+                        returnCode = SCSGUIConstants.i2c.Read(regAddress, regSize, ref data);
                     }
                     catch { }
                     if (returnCode == CalteZa.Common.I2C.Status.FAILNOERR)
@@ -684,8 +684,6 @@ namespace CalteZa.Gde
             try
             {
                 parentForm = parent as SCSMainFrame;
-                // The device address can change after this window is made, and with it the bus object.
-                i2cInstance = SCSGUIConstants.i2c;
 
                 // The grid is filled from the snapshot before subscribing, so later live writes
                 // overwrite the snapshot values rather than the reverse.

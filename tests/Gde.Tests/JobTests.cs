@@ -114,10 +114,10 @@ namespace Gde.Tests
             string shown;
             try
             {
+                live.ShowEx(main);
                 File.WriteAllText(addressFile, "3C");
                 SCSGUIConstants.i2c = SCSGUIConstants.CreateI2CInstance();
                 FT2232I2CDevice.Write(0x3C, 0xD1, new byte[] { 1, 2, 3, 4 }, 4);
-                live.ShowEx(main);
                 Raise(live, "updateButton_Click");
                 shown = (string)Field<Dictionary<int, DataGridViewRow>>(live, "addrToRowMap")[0xD1].Cells["CurrentValue"].Value;
             }
