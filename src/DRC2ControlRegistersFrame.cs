@@ -239,7 +239,7 @@ namespace CalteZa.Gde
             double value = 0;
             try
             {
-                value = Double.Parse(str);
+                value = Double.Parse(str, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch (Exception)
             {
