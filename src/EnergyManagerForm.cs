@@ -184,19 +184,19 @@ namespace CalteZa.Gde
                 double satelliteThreshold = double.Parse(emdm.propNameValuePair[SCSGUIConstants.EnergyManagerSatelliteThreshold]);
                 // The handlers are not attached yet, so the track bar and the number box are set
                 // separately here.
-                sThresholdtrackBar.Value = (int)satelliteThreshold;
+                sThresholdtrackBar.Value = (int)(satelliteThreshold / stepSize);
                 snumericUpDown.Value = (decimal)satelliteThreshold;
 
                 double satellitEnerg = double.Parse(emdm.propNameValuePair[SCSGUIConstants.EnergyManagerSatelliteEnergy]);
-                sEnergytrackBar.Value = (int)satellitEnerg;
+                sEnergytrackBar.Value = (int)(satellitEnerg / stepSize);
                 sEnergynumericUpDown.Value = (decimal)satellitEnerg;
 
                 double subThres = double.Parse(emdm.propNameValuePair[SCSGUIConstants.EnergyManagerSubThreshold]);
-                subThresholdtrackBar.Value = (int)subThres;
+                subThresholdtrackBar.Value = (int)(subThres / stepSize);
                 subnumericUpDown.Value = (decimal)subThres;
 
                 double subEnerg = double.Parse(emdm.propNameValuePair[SCSGUIConstants.EnergyManagerSubEnergy]);
-                subEnergytrackBar.Value = (int)subEnerg;
+                subEnergytrackBar.Value = (int)(subEnerg / stepSize);
                 subEnergynumericUpDown.Value = (decimal)subEnerg;
 
             }
@@ -469,7 +469,7 @@ namespace CalteZa.Gde
 
         /// <summary>
         /// Read, modify, write for D0. The current byte is read so that the write changes only the
-        /// bits this mask affects. Text "0" ANDs with 0x0E; any other text ORs in 0x01.
+        /// bits this mask affects. Text "0" ANDs with 0xFE; any other text ORs in 0x01.
         /// </summary>
         private void clearD0button_Click(object sender, EventArgs e)
         {
@@ -479,7 +479,7 @@ namespace CalteZa.Gde
                 SCSGUIConstants.i2c.Read(0x10, 1, ref clearbits);
                 if (d0label.Text.Equals("0"))
                 {
-                    clearbits[0] = (byte)(clearbits[0] & 0x0E);
+                    clearbits[0] = (byte)(clearbits[0] & 0xFE);
                 }
                 else
                 {
@@ -504,8 +504,8 @@ namespace CalteZa.Gde
                
                 if (d1label.Text.Equals("0"))
                 {
-                    // 0xD keeps D0, D2 and D3 and clears D1.
-                    clearbits[0] = (byte)(clearbits[0] & 0xD);
+                    // 0xFD clears D1 and keeps the other bits.
+                    clearbits[0] = (byte)(clearbits[0] & 0xFD);
                 }
                 else
                 {
@@ -530,8 +530,8 @@ namespace CalteZa.Gde
                 SCSGUIConstants.i2c.Read(0x10, 1, ref clearbits);
                 if (d2label.Text.Equals("0"))
                 {
-                    // 0xB keeps D0, D1 and D3 and clears D2.
-                    clearbits[0] = (byte)(clearbits[0] & 0xB);
+                    // 0xFB clears D2 and keeps the other bits.
+                    clearbits[0] = (byte)(clearbits[0] & 0xFB);
                 }
                 else
                 {
@@ -556,8 +556,8 @@ namespace CalteZa.Gde
                 SCSGUIConstants.i2c.Read(0x10, 1, ref clearbits);
                 if (d3label.Text.Equals("0"))
                 {
-                    // 0x7 keeps D0 to D2 and clears D3.
-                    clearbits[0] = (byte)(clearbits[0] & 0x7);
+                    // 0xF7 clears D3 and keeps the other bits.
+                    clearbits[0] = (byte)(clearbits[0] & 0xF7);
                 }
                 else
                 {
