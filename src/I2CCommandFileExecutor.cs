@@ -130,10 +130,8 @@ namespace CalteZa.Gde
                         System.Globalization.NumberStyles.HexNumber);
                     String strData = m.Groups["data"].ToString();
                     
-                    // Splits on spaces only. A tab between data bytes leaves an entry like
-                    // "00\tFF", and Byte.Parse throws on it, which stops Execute partway through
-                    // the file.
-                    String[] bytes = strData.Trim().Split(new char[]{' '}, StringSplitOptions.RemoveEmptyEntries);
+                    // Splits on spaces and tabs, so data bytes may be separated by either.
+                    String[] bytes = strData.Trim().Split(new char[]{' ', '\t'}, StringSplitOptions.RemoveEmptyEntries);
                     Byte[] data = new Byte[bytes.Length];
                     for (int i = 0; i < bytes.Length; i++)
                         data[i] = Byte.Parse(bytes[i], 
@@ -198,7 +196,7 @@ namespace CalteZa.Gde
                                 string delimStr = " \t";
                                 string strData = m3.Groups["data"].ToString();
 
-                                // Unlike the X form, this splits on both spaces and tabs.
+                                // Like the X form, this splits on both spaces and tabs.
                                 String[] bytes = strData.Trim().Split(delimStr.ToCharArray(), StringSplitOptions.RemoveEmptyEntries);
                                 Byte[] data = new Byte[bytes.Length];
 
