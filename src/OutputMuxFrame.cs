@@ -64,20 +64,19 @@ namespace CalteZa.Gde
             try
             {
                 OutputMuxDataModel om = SCSGUIConstants.getOutputMuxDataModel();
-                if (om == null)
+                if (om != null)
                 {
-                    return;
+                    // The model stores the zero-based item index as a string. For example, "2" selects
+                    // "PWM 3".
+                    ch1comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch1_Source]);
+                    ch2comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch2_Source]);
+                    ch3comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch3_Source]);
+                    ch4comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch4_Source]);
+                    ch5comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch5_Source]);
+                    ch6comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch6_Source]);
+                    ch7comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch7_Source]);
+                    ch8comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch8_Source]);
                 }
-                // The model stores the zero-based item index as a string. For example, "2" selects
-                // "PWM 3".
-                ch1comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch1_Source]);
-                ch2comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch2_Source]);
-                ch3comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch3_Source]);
-                ch4comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch4_Source]);
-                ch5comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch5_Source]);
-                ch6comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch6_Source]);
-                ch7comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch7_Source]);
-                ch8comboBox.SelectedIndex = Int32.Parse(om.propNameValuePair[SCSGUIConstants.Ch8_Source]);
             }
             catch (Exception)
             {
