@@ -94,7 +94,7 @@ namespace CalteZa.Gde
             // inside the register element.
             config.WriteElement(SCSGUIConstants.GeneralControlRegisterConstants.PSVCRangeRegisterFormat,
                 XmlLite.ElementScope.Descendant,
-                SCSGUIConstants.GeneralControlRegisterConstants.psvcRange, cmbPSVCRange.SelectedItem.ToString());
+                SCSGUIConstants.GeneralControlRegisterConstants.psvcRange, Convert.ToString(cmbPSVCRange.SelectedItem));
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             isConfigSaved = true;
 
