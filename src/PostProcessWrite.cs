@@ -65,25 +65,31 @@ namespace CalteZa.Gde
         public static void Process(string device,TextReader text, string cf, bool isGangingOn, bool isAppending)
         {
 
-            // Parse fills allRates, and BuildString reads it, so this order is required.
-            Parse(device, text);
-            List<string> l = BuildString(device, isGangingOn);
-            // The extension match is case-sensitive and exact, so a name ending in ".CFG" or any
-            // other extension writes nothing.
-            if (System.IO.Path.GetExtension(cf) == ".cfg")
-            {   //cfg file
-                WriteCfg(device, l, cf, isAppending);
+            try
+            {
+                // Parse fills allRates, and BuildString reads it, so this order is required.
+                Parse(device, text);
+                List<string> l = BuildString(device, isGangingOn);
+                // The extension match is case-sensitive and exact, so a name ending in ".CFG" or any
+                // other extension writes nothing.
+                if (System.IO.Path.GetExtension(cf) == ".cfg")
+                {   //cfg file
+                    WriteCfg(device, l, cf, isAppending);
+                }
+                else if (System.IO.Path.GetExtension(cf) == ".csv")
+                {   //csv file
+                    WriteCsv(device, l, cf);
+                }
+                else if (System.IO.Path.GetExtension(cf) == ".4cfg")
+                {   //4cfg file
+                    Write4Cfg(device, l, cf, isAppending);
+                }
             }
-            else if (System.IO.Path.GetExtension(cf) == ".csv")
-            {   //csv file
-                WriteCsv(device, l, cf);
+            finally
+            {
+                //Flush
+                allRates.Clear();
             }
-            else if (System.IO.Path.GetExtension(cf) == ".4cfg")
-            {   //4cfg file
-                Write4Cfg(device, l, cf, isAppending);
-            }
-            //Flush
-            allRates.Clear();
 
         }
 
