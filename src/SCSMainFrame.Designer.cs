@@ -275,6 +275,13 @@ namespace CalteZa.Gde
             catch (Exception ex)
             {
                 SCSGUIConstants.writeToLogFile("Exception at connectButton_Click " + ex.Message);
+                CalteZa.Common.I2C.IsWritingConfig = false;
+                CalteZa.Common.I2C.IsI2CLogging = toolsFrame.I2cLoggingcheckBox.Checked;
+                if (ConnectionStatus == Common.Enums.ConnectionStatusType.connecting)
+                {
+                    SetEditMode();
+                    setConnectionStatus(Common.Enums.ConnectionStatusType.disconnected);
+                }
             }
             finally
             {
@@ -758,6 +765,8 @@ namespace CalteZa.Gde
                 return;
             }
             System.IO.StringWriter sw = new System.IO.StringWriter();
+            bool wasEditMode = CurrentRunEditMode == RunEditModeType.EditMode;
+            try
             {
                 //Logic to get the context,forcefully write the config to the file
                 CalteZa.Common.I2C.IsWritingConfig = true;
@@ -768,7 +777,11 @@ namespace CalteZa.Gde
                 System.IO.StringReader fin = new System.IO.StringReader(sw.ToString());
                 PostProcessWrite.Process(SCSGUIConstants.CurrentDevice, fin, saveFile.FileName, false, false);
                 fin.Close();
-                SetEditMode();
+            }
+            finally
+            {
+                if (wasEditMode)
+                    SetEditMode();
                 CalteZa.Common.I2C.IsWritingConfig = false;
             }
         }
