@@ -405,6 +405,9 @@ namespace CalteZa.Gde
                 }
             }
 
+            if (!inQuotes && startIndex < n)
+                results.Add(str.Substring(startIndex));
+
             return results.ToArray();
         }
 
@@ -654,6 +657,7 @@ namespace CalteZa.Gde
                     try
                     {
                         data = new byte[regSize];
+                        returnCode = CalteZa.Common.I2C.Status.FAILNOTFOUND;
                         // A throwing Read is ignored here, and only FAILNOERR updates the row, so
                         // unreadable registers keep their old value.
                         returnCode = SCSGUIConstants.i2c.Read(regAddress, regSize, ref data);
@@ -830,14 +834,23 @@ namespace CalteZa.Gde
 
                 this.waitDialog.SetValue("Wait saving configuration...");
 
-                // The file holds the log pane's plain text, one logged write per line, despite the
-                // .cfg extension.
-                i2cLogRichTextBox.SaveFile(saveFileDialog.FileName, RichTextBoxStreamType.PlainText);
-                
-                if (waitDialog != null)
+                try
                 {
-                    waitDialog.Close();
-                    waitDialog.Dispose();
+                    // The file holds the log pane's plain text, one logged write per line, despite the
+                    // .cfg extension.
+                    i2cLogRichTextBox.SaveFile(saveFileDialog.FileName, RichTextBoxStreamType.PlainText);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, ex.Message);
+                }
+                finally
+                {
+                    if (waitDialog != null)
+                    {
+                        waitDialog.Close();
+                        waitDialog.Dispose();
+                    }
                 }
             }
         }
