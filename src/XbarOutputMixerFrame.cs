@@ -323,10 +323,10 @@ namespace CalteZa.Gde
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.MixerOut1, XmlLite.ElementScope.StartDescendant);
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.DAPChannel1, XmlLite.ElementScope.StartDescendant);
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh1, XmlLite.ElementScope.StartDescendant, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM1X1comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM1X1comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM1X1GaintextBox.Text });
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh2, XmlLite.ElementScope.Sibling, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM1X2comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM1X2comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM1X2GaintextBox.Text });
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
@@ -334,10 +334,10 @@ namespace CalteZa.Gde
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.MixerOut2, XmlLite.ElementScope.Sibling);
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.DAPChannel1, XmlLite.ElementScope.StartDescendant);
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh1, XmlLite.ElementScope.StartDescendant, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM2X1comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM2X1comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM2X1GaintextBox.Text });
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh2, XmlLite.ElementScope.Sibling, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM2X2comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM2X2comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM2X2GaintextBox.Text });
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
@@ -345,10 +345,10 @@ namespace CalteZa.Gde
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.MixerOut3, XmlLite.ElementScope.Sibling);
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.DAPChannel1, XmlLite.ElementScope.StartDescendant);
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh1, XmlLite.ElementScope.StartDescendant, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM3X1comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM3X1comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM3X1GaintextBox.Text });
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh2, XmlLite.ElementScope.Sibling, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM3X2comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM3X2comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM3X2GaintextBox.Text });
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
@@ -356,10 +356,10 @@ namespace CalteZa.Gde
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.MixerOut4, XmlLite.ElementScope.Sibling);
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.DAPChannel1, XmlLite.ElementScope.StartDescendant);
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh1, XmlLite.ElementScope.StartDescendant, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM4X1comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM4X1comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM4X1GaintextBox.Text });
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh2, XmlLite.ElementScope.Sibling, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM4X2comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM4X2comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM4X2GaintextBox.Text });
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
@@ -367,10 +367,10 @@ namespace CalteZa.Gde
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.MixerOut5, XmlLite.ElementScope.Sibling);
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.DAPChannel1, XmlLite.ElementScope.StartDescendant);
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh1, XmlLite.ElementScope.StartDescendant, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM5X1comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM5X1comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM5X1GaintextBox.Text });
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh2, XmlLite.ElementScope.Sibling, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM5X2comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM5X2comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM5X2GaintextBox.Text });
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
@@ -378,10 +378,10 @@ namespace CalteZa.Gde
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.MixerOut6, XmlLite.ElementScope.Sibling);
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.DAPChannel1, XmlLite.ElementScope.StartDescendant);
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh1, XmlLite.ElementScope.StartDescendant, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM6X1comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM6X1comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM6X1GaintextBox.Text });
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh2, XmlLite.ElementScope.Sibling, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM6X2comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM6X2comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM6X2GaintextBox.Text });
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
@@ -392,13 +392,13 @@ namespace CalteZa.Gde
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.MixerOut7, XmlLite.ElementScope.StartDescendant);
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.DAPChannel1, XmlLite.ElementScope.StartDescendant);
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh1, XmlLite.ElementScope.StartDescendant, new string[] {
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM7X1comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM7X1comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM7X1GaintextBox.Text });
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh2, XmlLite.ElementScope.Sibling, new string[] {
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM7X2comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM7X2comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM7X2GaintextBox.Text });
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh2, XmlLite.ElementScope.Sibling, new string[] {
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM7X3comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM7X3comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM7X3GaintextBox.Text });
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
@@ -406,13 +406,13 @@ namespace CalteZa.Gde
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.MixerOut8, XmlLite.ElementScope.Sibling);
             config.WriteStartElement(SCSGUIConstants.OutputMixerConstants.DAPChannel1, XmlLite.ElementScope.StartDescendant);
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh1, XmlLite.ElementScope.StartDescendant, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM8X1comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM8X1comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM8X1GaintextBox.Text });
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh2, XmlLite.ElementScope.Sibling, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM8X2comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM8X2comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM8X2GaintextBox.Text });
             config.WriteElement(SCSGUIConstants.OutputMixerConstants.PWMCh2, XmlLite.ElementScope.Sibling, new string[] { 
-                SCSGUIConstants.OutputMixerConstants.channel, this.PWM8X3comboBox.SelectedItem.ToString(),
+                SCSGUIConstants.OutputMixerConstants.channel, Convert.ToString(this.PWM8X3comboBox.SelectedItem),
                 SCSGUIConstants.OutputMixerConstants.gain, this.PWM8X3GaintextBox.Text });
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
