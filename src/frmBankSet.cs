@@ -232,27 +232,27 @@ namespace CalteZa.Gde
             //********** Set latest register config state. ********
             this.cmbBankSelect.SelectedItem = getBankSelectValue();
             // Needs bankSet.bankSelected to hold one of the four item texts. A null value leaves
-            // no selection, and ToString then throws NullReferenceException. Any other text
+            // no selection, which reads as empty text. Any other text
             // disables all three banks through the final else.
-            if (cmbBankSelect.SelectedItem.ToString().Equals(SCSGUIConstants.AutoBankON))
+            if (Convert.ToString(cmbBankSelect.SelectedItem).Equals(SCSGUIConstants.AutoBankON))
             {
                 this.grpBank1.Enabled = true;
                 this.grpBank2.Enabled = true;
                 this.grpBank3.Enabled = true;
             }
-            else if (cmbBankSelect.SelectedItem.ToString().Equals(SCSGUIConstants.ManualBank1))
+            else if (Convert.ToString(cmbBankSelect.SelectedItem).Equals(SCSGUIConstants.ManualBank1))
             {
                 this.grpBank1.Enabled = true;
                 this.grpBank2.Enabled = false;
                 this.grpBank3.Enabled = false;
             }
-            else if (cmbBankSelect.SelectedItem.ToString().Equals(SCSGUIConstants.ManualBank2))
+            else if (Convert.ToString(cmbBankSelect.SelectedItem).Equals(SCSGUIConstants.ManualBank2))
             {
                 this.grpBank1.Enabled = false;
                 this.grpBank2.Enabled = true;
                 this.grpBank3.Enabled = false;
             }
-            else if (cmbBankSelect.SelectedItem.ToString().Equals(SCSGUIConstants.ManualBank3))
+            else if (Convert.ToString(cmbBankSelect.SelectedItem).Equals(SCSGUIConstants.ManualBank3))
             {
                 this.grpBank1.Enabled = false;
                 this.grpBank2.Enabled = false;
@@ -715,9 +715,9 @@ namespace CalteZa.Gde
         {
             // bankRates[i] is item i of each main-rate combo, so a combo's SelectedIndex can index
             // it directly.
-            string rate = bankRates[cmbB1.SelectedIndex];
             if (cmbB1.SelectedIndex > 0)
             {
+                string rate = bankRates[cmbB1.SelectedIndex];
                 // Setting these to 0 runs the Bank2 and Bank3 handlers' placeholder branch, which
                 // also re-enables their checkboxes.
                 cmbB2.SelectedIndex = 0;
