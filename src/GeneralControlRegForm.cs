@@ -119,16 +119,16 @@ namespace CalteZa.Gde
             config.WriteStartElement(SCSGUIConstants.Module.GeneralControlRegister, XmlLite.ElementScope.Sibling);
             config.WriteStartElement(SCSGUIConstants.GeneralControlRegisterConstants.GeneralControlRegisterFormat, XmlLite.ElementScope.StartDescendant);
 
-            // SelectedItem is null if a combo has no selection, so ToString throws here.
+            // A combo with no selection is written as empty text.
             config.WriteAttributes(
-                    SCSGUIConstants.GeneralControlRegisterConstants.loudnessFilterSetting, cmbLoudness.SelectedItem.ToString(),
-                    SCSGUIConstants.GeneralControlRegisterConstants.includeExcludeSubwoofer, cmbSubwoofer.SelectedItem.ToString()
+                    SCSGUIConstants.GeneralControlRegisterConstants.loudnessFilterSetting, Convert.ToString(cmbLoudness.SelectedItem),
+                    SCSGUIConstants.GeneralControlRegisterConstants.includeExcludeSubwoofer, Convert.ToString(cmbSubwoofer.SelectedItem)
                     );
 
             config.WriteStartElement(SCSGUIConstants.GeneralControlRegisterConstants.AudioSystemConfiguration, XmlLite.ElementScope.StartDescendant);
             config.WriteAttributes(
-                    SCSGUIConstants.GeneralControlRegisterConstants.psvcSetting, cmbPSVC.SelectedItem.ToString(),
-                    SCSGUIConstants.GeneralControlRegisterConstants.speakerWithPSVC, cmbSpeakerLine.SelectedItem.ToString()
+                    SCSGUIConstants.GeneralControlRegisterConstants.psvcSetting, Convert.ToString(cmbPSVC.SelectedItem),
+                    SCSGUIConstants.GeneralControlRegisterConstants.speakerWithPSVC, Convert.ToString(cmbSpeakerLine.SelectedItem)
                     );
 
             if (frmPSVCRange == null)

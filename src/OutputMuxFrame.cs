@@ -135,15 +135,15 @@ namespace CalteZa.Gde
             config.NewLine();
             config.WriteStartElement(SCSGUIConstants.Module.OutputMux, XmlLite.ElementScope.Sibling);
             config.WriteStartElement(SCSGUIConstants.OutputMuxConstants.PWMMuxSelectForChannels, XmlLite.ElementScope.StartDescendant);
-            // Throws if a box has no selection. isConfigSaved then stays false.
-            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch1_Source, ch1comboBox.SelectedItem.ToString(), XmlLite.ElementScope.StartDescendant);
-            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch2_Source, ch2comboBox.SelectedItem.ToString(), XmlLite.ElementScope.Sibling);
-            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch3_Source, ch3comboBox.SelectedItem.ToString(), XmlLite.ElementScope.Sibling);
-            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch4_Source, ch4comboBox.SelectedItem.ToString(), XmlLite.ElementScope.Sibling);
-            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch5_Source, ch5comboBox.SelectedItem.ToString(), XmlLite.ElementScope.Sibling);
-            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch6_Source, ch6comboBox.SelectedItem.ToString(), XmlLite.ElementScope.Sibling);
-            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch7_Source, ch7comboBox.SelectedItem.ToString(), XmlLite.ElementScope.Sibling);
-            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch8_Source, ch8comboBox.SelectedItem.ToString(), XmlLite.ElementScope.Sibling);
+            // A box with no selection is written as empty text.
+            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch1_Source, Convert.ToString(ch1comboBox.SelectedItem), XmlLite.ElementScope.StartDescendant);
+            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch2_Source, Convert.ToString(ch2comboBox.SelectedItem), XmlLite.ElementScope.Sibling);
+            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch3_Source, Convert.ToString(ch3comboBox.SelectedItem), XmlLite.ElementScope.Sibling);
+            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch4_Source, Convert.ToString(ch4comboBox.SelectedItem), XmlLite.ElementScope.Sibling);
+            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch5_Source, Convert.ToString(ch5comboBox.SelectedItem), XmlLite.ElementScope.Sibling);
+            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch6_Source, Convert.ToString(ch6comboBox.SelectedItem), XmlLite.ElementScope.Sibling);
+            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch7_Source, Convert.ToString(ch7comboBox.SelectedItem), XmlLite.ElementScope.Sibling);
+            config.WriteElement(SCSGUIConstants.OutputMuxConstants.Ch8_Source, Convert.ToString(ch8comboBox.SelectedItem), XmlLite.ElementScope.Sibling);
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             config.WriteEndElement(XmlLite.ElementScope.EndDescendant);
             isConfigSaved = true;

@@ -198,8 +198,7 @@ namespace CalteZa.Gde
         /// <summary>
         /// Writes one Tone element holding the toneControl attribute. Tone1 is its first child, and
         /// Tone2 to Tone4 are siblings of Tone1. Each carries bass, treble and both filter-set
-        /// names. Every combo box needs a selection, since SelectedItem.ToString() throws on null.
-        /// If that happens, isConfigSaved stays false.
+        /// names. A combo box with no selection is written as empty text.
         /// </summary>
         public override void SaveConfiguration(XmlLite config)
         {
@@ -220,32 +219,32 @@ namespace CalteZa.Gde
             config.WriteElement(SCSGUIConstants.ToneConstants.Tone1, XmlLite.ElementScope.Child,
                                                                   new string[] { SCSGUIConstants.ToneConstants.bass, this.tone1BasstextBox.Value.ToString()
                                                                                , SCSGUIConstants.ToneConstants.treble, this.tone1TrebeltextBox.Value.ToString()
-                                                                               , SCSGUIConstants.ToneConstants.bassFilterSet, this.tone1BassFiltersetComboBox.SelectedItem.ToString()
-                                                                               , SCSGUIConstants.ToneConstants.trebleFilterSet, this.tone1TrebelFiltersetcomboBox.SelectedItem.ToString()
+                                                                               , SCSGUIConstants.ToneConstants.bassFilterSet, Convert.ToString(this.tone1BassFiltersetComboBox.SelectedItem)
+                                                                               , SCSGUIConstants.ToneConstants.trebleFilterSet, Convert.ToString(this.tone1TrebelFiltersetcomboBox.SelectedItem)
                                                                 }
                                                );
 
             config.WriteElement(SCSGUIConstants.ToneConstants.Tone2, XmlLite.ElementScope.Sibling,
                                                                   new string[] { SCSGUIConstants.ToneConstants.bass, this.tone2BasstextBox.Value.ToString()
                                                                                , SCSGUIConstants.ToneConstants.treble, this.tone2TrebeltextBox.Value.ToString()
-                                                                               , SCSGUIConstants.ToneConstants.bassFilterSet, this.tone2BassFiltersetComboBox.SelectedItem.ToString()
-                                                                               , SCSGUIConstants.ToneConstants.trebleFilterSet, this.tone2TrebelFiltersetcomboBox.SelectedItem.ToString()
+                                                                               , SCSGUIConstants.ToneConstants.bassFilterSet, Convert.ToString(this.tone2BassFiltersetComboBox.SelectedItem)
+                                                                               , SCSGUIConstants.ToneConstants.trebleFilterSet, Convert.ToString(this.tone2TrebelFiltersetcomboBox.SelectedItem)
                                                                 }
                                                );
             
             config.WriteElement(SCSGUIConstants.ToneConstants.Tone3, XmlLite.ElementScope.Sibling,
                                                                   new string[] { SCSGUIConstants.ToneConstants.bass, this.tone3BasstextBox.Value.ToString()
                                                                                , SCSGUIConstants.ToneConstants.treble, this.tone3TrebeltextBox.Value.ToString()
-                                                                               , SCSGUIConstants.ToneConstants.bassFilterSet, this.tone3BassFiltersetComboBox.SelectedItem.ToString()
-                                                                               , SCSGUIConstants.ToneConstants.trebleFilterSet, this.tone3TrebelFiltersetcomboBox.SelectedItem.ToString()
+                                                                               , SCSGUIConstants.ToneConstants.bassFilterSet, Convert.ToString(this.tone3BassFiltersetComboBox.SelectedItem)
+                                                                               , SCSGUIConstants.ToneConstants.trebleFilterSet, Convert.ToString(this.tone3TrebelFiltersetcomboBox.SelectedItem)
                                                                 }
                                                );
             
             config.WriteElement(SCSGUIConstants.ToneConstants.Tone4, XmlLite.ElementScope.Sibling,
                                                                   new string[] { SCSGUIConstants.ToneConstants.bass, this.tone4BasstextBox.Value.ToString()
                                                                                , SCSGUIConstants.ToneConstants.treble, this.tone4TrebeltextBox.Value.ToString()
-                                                                               , SCSGUIConstants.ToneConstants.bassFilterSet, this.tone4BassFilterSetcomboBox.SelectedItem.ToString()
-                                                                               , SCSGUIConstants.ToneConstants.trebleFilterSet, this.tone4TrebelFilterSetcomboBox.SelectedItem.ToString()
+                                                                               , SCSGUIConstants.ToneConstants.bassFilterSet, Convert.ToString(this.tone4BassFilterSetcomboBox.SelectedItem)
+                                                                               , SCSGUIConstants.ToneConstants.trebleFilterSet, Convert.ToString(this.tone4TrebelFilterSetcomboBox.SelectedItem)
                                                                 }
                                                );
                                                 
