@@ -738,7 +738,7 @@ namespace CalteZa.Gde
             double val = 0;
             try
             {
-                val = Double.Parse(str);
+                val = Double.Parse(str, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch (Exception)
             {
