@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using CalteZa.Gde;
+using CalteZa.PPTVS.Interfaces.FT2232I2C;
 using Xunit;
 using static Gde.Tests.TestSupport;
 
@@ -83,6 +84,12 @@ namespace Gde.Tests
             EnergyManagerForm form = Module<EnergyManagerForm>(SCSGUIConstants.Module.EnergyManagerSettings);
             Field<NumericUpDown>(form, "snumericUpDown").Value = -6;
             Assert.Equal("00-40-26-E7", Device(0xBB, 4));
+            Assert.Equal(-60, Field<TrackBar>(new EnergyManagerForm(), "sThresholdtrackBar").Value);
+
+            FT2232I2CDevice.Write(I2CEx.DefaultDeviceAddress, 0x10, new byte[] { 0xF1 }, 1);
+            Field<TextBox>(form, "d0label").Text = "0";
+            Raise(form, "clearD0button_Click");
+            Assert.Equal("F0", Device(0x10, 1));
         }
 
         [Fact]

@@ -55,7 +55,7 @@ namespace Gde.Tests
         public void LoadI2CInitInEvmWritesTheFilesRegisters()
         {
             string path = Path.Combine(Path.GetTempPath(), "mine.cfg");
-            File.WriteAllText(path, "! mine\nX1A 00 FF\n01 1B 05\n02 1C 01 02 03\n");
+            File.WriteAllText(path, "! mine\nX1A 00 FF\n01 1B 05\n02 1C 01 02 03\nX1D 01\t02\n");
             I2cCommandFileExecutionForm form = new I2cCommandFileExecutionForm();
             Field<TextBox>(form, "filetextBox").Text = path;
             Raise(form, "executebutton_Click");
@@ -63,6 +63,7 @@ namespace Gde.Tests
             Assert.Equal("00-FF", Device(0x1A, 2));
             Assert.Equal("05", Device(0x1B, 1));
             Assert.Equal("01-02-03", Device(0x1C, 3));
+            Assert.Equal("01-02", Device(0x1D, 2));
             Assert.Contains("Writing I²C(0x1a):  00 FF", Field<TextBox>(form, "outputtextBox").Text);
         }
 
