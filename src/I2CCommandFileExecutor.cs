@@ -59,10 +59,10 @@ namespace CalteZa.Gde
         TextReader fileText;
         System.Text.StringBuilder output;
         /// <summary>
-        /// Default target used when neither the config file nor the PPSI2C variable gives one. The
-        /// literal is decimal 54, i.e. 0x36, while configured values are parsed as hex.
+        /// Default target used when neither the config file nor the PPSI2C variable gives one.
+        /// Configured values are parsed as hex.
         /// </summary>
-        Int32 devAddr = 54;
+        Int32 devAddr = I2CEx.DefaultDeviceAddress;
 
         /// <summary>
         /// Default constructor with no underlying text reader.  Access the
