@@ -232,8 +232,8 @@ namespace CalteZa.Gde
             //********** Set latest register config state. ********
             this.cmbBankSelect.SelectedItem = getBankSelectValue();
             // Needs bankSet.bankSelected to hold one of the four item texts. A null value leaves
-            // no selection, which reads as empty text. Any other text
-            // disables all three banks through the final else.
+            // no selection, which reads as empty text. That and any other text disable all three
+            // banks through the final else.
             if (Convert.ToString(cmbBankSelect.SelectedItem).Equals(SCSGUIConstants.AutoBankON))
             {
                 this.grpBank1.Enabled = true;
